@@ -1,7 +1,6 @@
 using System.Drawing;
 
 using System.Windows.Forms;
-using wbwallConfig.Properties;
 
 namespace wbwallConfig{
     partial class Form1{
